@@ -17,8 +17,7 @@ namespace _System {
       return (int) hash;
     }
     public override string ToString() {
-      string s = "()";
-      return s;
+      return "()";
     }
     public static _System.Tuple0 Default {
       get {
@@ -42,8 +41,7 @@ namespace _System {
     public static System.Collections.Generic.IEnumerable<_System.Tuple0> AllSingletonConstructors {
       get {
         // State -2 marks an enumerable that has not been enumerated yet.
-        System.Collections.Generic.IEnumerable<_System.Tuple0> constructors = new SingletonConstructorsEnumerable(-2);
-        return constructors;
+        return new SingletonConstructorsEnumerable(-2);
       }
     }
     private sealed class SingletonConstructorsEnumerable : System.Collections.Generic.IEnumerable<_System.Tuple0>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<_System.Tuple0>, System.Collections.IEnumerator, System.IDisposable {
