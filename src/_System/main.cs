@@ -113,14 +113,10 @@ namespace _module {
     public static void Main()
     {
       BigInteger x, y;
-      BigInteger firstValue = new BigInteger(4);
-      BigInteger secondValue = new BigInteger(5);
-      x = firstValue;
-      y = secondValue;
-      BigInteger sum, max, sumOut, maxOut;
-      _module.__default.MaxSum(x, y, out sumOut, out maxOut);
-      sum = sumOut;
-      max = maxOut;
+      x = new BigInteger(4);
+      y = new BigInteger(5);
+      BigInteger sum, max;
+      _module.__default.MaxSum(x, y, out sum, out max);
       Dafny.Helpers.Print(Dafny.Sequence<char>.FromString("Search return a is "));
       Dafny.Helpers.Print(sum);
       Dafny.Helpers.Print(Dafny.Sequence<char>.FromString(",,,,, b is"));
